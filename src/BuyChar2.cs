@@ -14,7 +14,22 @@ public class BuyChar2 : MonoBehaviour
 
 	public void Buy2()
 	{
+		Controller controller = GameObject.Find ("Charakter").GetComponent< Controller > ();
 
+		if (PlayerPrefs.GetInt ("Coins") >= 0)
+		{
+			PlayerPrefs.SetInt ("C2Bought", 1);
+
+			Buy2GO.SetActive (false);
+
+			Locked2.SetActive (false);
+
+			controller.Coins += 200;
+			PlayerPrefs.SetInt ("Coins", controller.Coins);
+			controller.coinText.text = controller.Coins.ToString();
+
+			ShopC.text = PlayerPrefs.GetInt ("Coins").ToString ();
+		}
 	}
 
 	public void Buy3()
@@ -74,7 +89,22 @@ public class BuyChar2 : MonoBehaviour
 
 	public void Buy5()
 	{
+		Controller controller = GameObject.Find ("Charakter").GetComponent< Controller > ();
 
+		if (PlayerPrefs.GetInt ("Coins") >= 0)
+		{
+			PlayerPrefs.SetInt ("C5Bought", 1);
+
+			Buy5GO.SetActive (false);
+
+			Locked5.SetActive (false);
+
+			controller.Coins += 1050;
+			PlayerPrefs.SetInt ("Coins", controller.Coins);
+			controller.coinText.text = controller.Coins.ToString();
+
+			ShopC.text = PlayerPrefs.GetInt ("Coins").ToString ();
+		}
 	}
 
 	public void Buy6()
@@ -122,7 +152,22 @@ public class BuyChar2 : MonoBehaviour
 
 	public void Buy8()
 	{
+		Controller controller = GameObject.Find ("Charakter").GetComponent< Controller > ();
 
+		if (PlayerPrefs.GetInt ("Coins") >= 0)
+		{
+			PlayerPrefs.SetInt ("C8Bought", 1);
+
+			Buy8GO.SetActive (false);
+
+			Locked8.SetActive (false);
+
+			controller.Coins += 2400;
+			PlayerPrefs.SetInt ("Coins", controller.Coins);
+			controller.coinText.text = controller.Coins.ToString();
+
+			ShopC.text = PlayerPrefs.GetInt ("Coins").ToString ();
+		}
 	}
 
 	public void Buy9()
