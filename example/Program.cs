@@ -46,7 +46,7 @@ public static class Program
 		return GameObject.scene.Find (o => o.name == name);
 	}
 
-	static IEnumerable<MonoBehaviour> Scripts ()
+	static List<MonoBehaviour> Scripts ()
 	{
 		return GameObject.scene.SelectMany (o => o.components.OfType<MonoBehaviour> ()).ToList ();
 	}
@@ -106,7 +106,8 @@ public static class Program
 		}
 		Named ("CoinsShop").AddComponent<Text> ();
 
-		foreach (MonoBehaviour script in Scripts ())
+		List<MonoBehaviour> scripts = Scripts ();
+		foreach (MonoBehaviour script in scripts)
 		{
 			foreach (FieldInfo field in script.GetType ().GetFields ())
 			{
@@ -122,7 +123,7 @@ public static class Program
 			}
 		}
 
-		foreach (MonoBehaviour script in Scripts ())
+		foreach (MonoBehaviour script in scripts)
 		{
 			Call (script, "Start");
 		}
@@ -134,8 +135,9 @@ public static class Program
 	/// </summary>
 	public static bool Frame (string command)
 	{
+		List<MonoBehaviour> scripts = Scripts ();
 		string[] words = command.Split (' ');
-		float x = 0, y = 0;
+		float x, y;
 		if (words.Length == 3 && words[0] == "click" && float.TryParse (words[1], out x) && float.TryParse (words[2], out y))
 		{
 			Input.mousePosition = new Vector3 (x, y, 0);
@@ -143,7 +145,7 @@ public static class Program
 		}
 		else
 		{
-			MonoBehaviour button = Scripts ().FirstOrDefault (s => s.GetType ().GetMethod (command, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly, Type.EmptyTypes) != null);
+			MonoBehaviour button = scripts.FirstOrDefault (s => s.GetType ().GetMethod (command, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly, Type.EmptyTypes) != null);
 			if (button == null)
 			{
 				return false;
@@ -151,7 +153,7 @@ public static class Program
 			Call (button, command);
 		}
 
-		foreach (MonoBehaviour script in Scripts ())
+		foreach (MonoBehaviour script in scripts)
 		{
 			Call (script, "Update");
 		}
