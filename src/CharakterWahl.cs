@@ -102,8 +102,8 @@ public class CharakterWahl : MonoBehaviour
             // The z component of the Vector3 is dropped when it is assigned to the 2D size.
             // Characters 1 to 5 and 8 use a width of 0.85, character 7 uses 1.0, and characters 6
             // and 9 to 12 use 1.96. The height is 0.68 for all of them.
-            BoxCollider2D capsule = Charakter.GetComponent<BoxCollider2D>();
-            capsule.size = new Vector3(0.85f, 0.68f, 1);
+            BoxCollider2D boxCollider = Charakter.GetComponent<BoxCollider2D>();
+            boxCollider.size = new Vector3(0.85f, 0.68f, 1);
 
             // This needs an active object named exactly "Charakter". GameObject.Find skips
             // inactive objects and returns null, and then GetComponent would throw. The match is
@@ -160,8 +160,8 @@ public class CharakterWahl : MonoBehaviour
             Charakter11 = false;
             Charakter12 = false;
 
-            BoxCollider2D capsule = Charakter.GetComponent<BoxCollider2D>();
-            capsule.size = new Vector3(0.85f, 0.68f, 1);
+            BoxCollider2D boxCollider = Charakter.GetComponent<BoxCollider2D>();
+            boxCollider.size = new Vector3(0.85f, 0.68f, 1);
 
             GameObject Target = GameObject.Find("Charakter");
             Controller script = Target.GetComponent<Controller>();
@@ -256,8 +256,8 @@ public class CharakterWahl : MonoBehaviour
             Charakter10 = false;
             Charakter11 = false;
             Charakter12 = false;
-            BoxCollider2D capsule = Charakter.GetComponent<BoxCollider2D>();
-            capsule.size = new Vector3(0.85f, 0.68f, 1);
+            BoxCollider2D boxCollider = Charakter.GetComponent<BoxCollider2D>();
+            boxCollider.size = new Vector3(0.85f, 0.68f, 1);
 
 			Right1.SetActive(true);
 			// Top row, right column.
@@ -351,8 +351,8 @@ public class CharakterWahl : MonoBehaviour
             Charakter10 = false;
             Charakter11 = false;
             Charakter12 = false;
-            BoxCollider2D capsule = Charakter.GetComponent<BoxCollider2D>();
-            capsule.size = new Vector3(0.85f, 0.68f, 1);
+            BoxCollider2D boxCollider = Charakter.GetComponent<BoxCollider2D>();
+            boxCollider.size = new Vector3(0.85f, 0.68f, 1);
 
 			Right1.SetActive(true);
 			// Second row, left column. The row spacing is 406.6 - 81.2 = 325.4.
@@ -443,8 +443,8 @@ public class CharakterWahl : MonoBehaviour
             Charakter10 = false;
             Charakter11 = false;
             Charakter12 = false;
-            BoxCollider2D capsule = Charakter.GetComponent<BoxCollider2D>();
-            capsule.size = new Vector3(0.85f, 0.68f, 1);
+            BoxCollider2D boxCollider = Charakter.GetComponent<BoxCollider2D>();
+            boxCollider.size = new Vector3(0.85f, 0.68f, 1);
 
 			Right1.SetActive(true);
 			// Second row, middle column.
@@ -532,10 +532,10 @@ public class CharakterWahl : MonoBehaviour
             Charakter10 = false;
             Charakter11 = false;
             Charakter12 = false;
-            BoxCollider2D capsule = Charakter.GetComponent<BoxCollider2D>();
+            BoxCollider2D boxCollider = Charakter.GetComponent<BoxCollider2D>();
             // Characters using this width get a collider more than twice as wide as the default
             // 0.85 (1.96 / 0.85 is about 2.3).
-            capsule.size = new Vector3(1.96f, 0.68f, 1);
+            boxCollider.size = new Vector3(1.96f, 0.68f, 1);
 
 			Right1.SetActive(true);
 			// Second row, right column.
@@ -625,9 +625,9 @@ public class CharakterWahl : MonoBehaviour
             Charakter10 = false;
             Charakter11 = false;
             Charakter12 = false;
-            BoxCollider2D capsule = Charakter.GetComponent<BoxCollider2D>();
+            BoxCollider2D boxCollider = Charakter.GetComponent<BoxCollider2D>();
             // Character 7 alone uses a width of 1.0.
-            capsule.size = new Vector3(1.0f, 0.68f, 1);
+            boxCollider.size = new Vector3(1.0f, 0.68f, 1);
 
 			Right1.SetActive(true);
 			// Third row, left column. The spacing from row two is 81.2 - (-244.26) = 325.46.
@@ -714,8 +714,8 @@ public class CharakterWahl : MonoBehaviour
             Charakter10 = false;
             Charakter11 = false;
             Charakter12 = false;
-            BoxCollider2D capsule = Charakter.GetComponent<BoxCollider2D>();
-            capsule.size = new Vector3(0.85f, 0.68f, 1);
+            BoxCollider2D boxCollider = Charakter.GetComponent<BoxCollider2D>();
+            boxCollider.size = new Vector3(0.85f, 0.68f, 1);
 
 			Right1.SetActive(true);
 			// Third row, middle column.
@@ -802,8 +802,8 @@ public class CharakterWahl : MonoBehaviour
             Charakter11 = false;
             Charakter12 = false;
 
-            BoxCollider2D capsule = Charakter.GetComponent<BoxCollider2D>();
-            capsule.size = new Vector3(1.96f, 0.68f, 1);
+            BoxCollider2D boxCollider = Charakter.GetComponent<BoxCollider2D>();
+            boxCollider.size = new Vector3(1.96f, 0.68f, 1);
 
 			Right1.SetActive(true);
 			// Third row, right column.
@@ -892,8 +892,8 @@ public class CharakterWahl : MonoBehaviour
             Charakter11 = false;
             Charakter12 = false;
 
-            BoxCollider2D capsule = Charakter.GetComponent<BoxCollider2D>();
-            capsule.size = new Vector3(1.96f, 0.68f, 1);
+            BoxCollider2D boxCollider = Charakter.GetComponent<BoxCollider2D>();
+            boxCollider.size = new Vector3(1.96f, 0.68f, 1);
 
             Right1.SetActive(true);
             // Fourth row, left column. The spacing from row three is -244.26 - (-571.9) = 327.64,
@@ -982,8 +982,8 @@ public class CharakterWahl : MonoBehaviour
             Charakter11 = true;
             Charakter12 = false;
 
-            BoxCollider2D capsule = Charakter.GetComponent<BoxCollider2D>();
-            capsule.size = new Vector3(1.96f, 0.68f, 1);
+            BoxCollider2D boxCollider = Charakter.GetComponent<BoxCollider2D>();
+            boxCollider.size = new Vector3(1.96f, 0.68f, 1);
 
             Right1.SetActive(true);
             // Fourth row, middle column.
@@ -1075,8 +1075,8 @@ public class CharakterWahl : MonoBehaviour
             Charakter10 = false;
             Charakter11 = false;
             Charakter12 = true;
-            BoxCollider2D capsule = Charakter.GetComponent<BoxCollider2D>();
-            capsule.size = new Vector3(1.96f, 0.68f, 1);
+            BoxCollider2D boxCollider = Charakter.GetComponent<BoxCollider2D>();
+            boxCollider.size = new Vector3(1.96f, 0.68f, 1);
 
             Right1.SetActive(true);
             // Fourth row, right column.
