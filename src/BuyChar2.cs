@@ -64,8 +64,7 @@ public class BuyChar2 : MonoBehaviour
 
 	public void Buy4()
 	{
-		GameObject Character = GameObject.Find ("Charakter");
-		Controller controller = Character.GetComponent< Controller > ();
+		Controller controller = GameObject.Find ("Charakter").GetComponent< Controller > ();
 
 		if (PlayerPrefs.GetInt ("Coins") >= 0)
 		{
@@ -109,8 +108,7 @@ public class BuyChar2 : MonoBehaviour
 
 	public void Buy6()
 	{
-		GameObject Character = GameObject.Find ("Charakter");
-		Controller controller = Character.GetComponent< Controller > ();
+		Controller controller = GameObject.Find ("Charakter").GetComponent< Controller > ();
 
 		if (PlayerPrefs.GetInt ("Coins") >= 0) 
 		{
@@ -192,8 +190,7 @@ public class BuyChar2 : MonoBehaviour
 
 	public void Buy10()
 	{
-		GameObject Character = GameObject.Find ("Charakter");
-		Controller controller = Character.GetComponent< Controller > ();
+		Controller controller = GameObject.Find ("Charakter").GetComponent< Controller > ();
 
 		if (PlayerPrefs.GetInt ("Coins") >= 0)
 		{
@@ -214,8 +211,7 @@ public class BuyChar2 : MonoBehaviour
 
 	public void Buy11()
 	{
-		GameObject Character = GameObject.Find ("Charakter");
-		Controller controller = Character.GetComponent< Controller > ();
+		Controller controller = GameObject.Find ("Charakter").GetComponent< Controller > ();
 
 		// Unlike the other buy methods, this one acts only when the saved balance is at least 1.
 		if (PlayerPrefs.GetInt ("Coins") >= 1)

@@ -108,8 +108,7 @@ public class CharakterWahl : MonoBehaviour
             // This needs an active object named exactly "Charakter". GameObject.Find skips
             // inactive objects and returns null, and then GetComponent would throw. The match is
             // by name and is separate from the Charakter field above.
-            GameObject Target = GameObject.Find("Charakter");
-            Controller script = Target.GetComponent<Controller>();
+            Controller script = GameObject.Find("Charakter").GetComponent<Controller>();
 
 
             Right1.SetActive(true);
@@ -163,8 +162,7 @@ public class CharakterWahl : MonoBehaviour
             BoxCollider2D boxCollider = Charakter.GetComponent<BoxCollider2D>();
             boxCollider.size = new Vector3(0.85f, 0.68f, 1);
 
-            GameObject Target = GameObject.Find("Charakter");
-            Controller script = Target.GetComponent<Controller>();
+            Controller script = GameObject.Find("Charakter").GetComponent<Controller>();
 
 			Right1.SetActive(true);
 			// Top row, middle column.
@@ -263,8 +261,7 @@ public class CharakterWahl : MonoBehaviour
 			// Top row, right column.
 			Right1.transform.localPosition = new Vector3(220f, 406.6f, 0f);
 
-            GameObject Target = GameObject.Find("Charakter");
-            Controller script = Target.GetComponent<Controller>();
+            Controller script = GameObject.Find("Charakter").GetComponent<Controller>();
 
             script.CharakterAnim.ResetTrigger("Char1");
             script.CharakterAnim.ResetTrigger("Frog");
@@ -358,8 +355,7 @@ public class CharakterWahl : MonoBehaviour
 			// Second row, left column. The row spacing is 406.6 - 81.2 = 325.4.
 			Right1.transform.localPosition = new Vector3(-220f, 81.2f, 0f);
 
-            GameObject Target = GameObject.Find("Charakter");
-            Controller script = Target.GetComponent<Controller>();
+            Controller script = GameObject.Find("Charakter").GetComponent<Controller>();
 
             script.CharakterAnim.ResetTrigger("Frog");
             script.CharakterAnim.ResetTrigger("Yellow");
@@ -450,8 +446,7 @@ public class CharakterWahl : MonoBehaviour
 			// Second row, middle column.
 			Right1.transform.localPosition = new Vector3(0, 81.2f, 0f);
 
-            GameObject Target = GameObject.Find("Charakter");
-            Controller script = Target.GetComponent<Controller>();
+            Controller script = GameObject.Find("Charakter").GetComponent<Controller>();
 
             script.CharakterAnim.ResetTrigger("Frog");
             script.CharakterAnim.ResetTrigger("Yellow");
@@ -541,8 +536,7 @@ public class CharakterWahl : MonoBehaviour
 			// Second row, right column.
 			Right1.transform.localPosition = new Vector3(220f, 81.2f, 0);
 
-            GameObject Target = GameObject.Find("Charakter");
-            Controller script = Target.GetComponent<Controller>();
+            Controller script = GameObject.Find("Charakter").GetComponent<Controller>();
 
             script.CharakterAnim.ResetTrigger("Frog");
             script.CharakterAnim.ResetTrigger("Yellow");
@@ -633,8 +627,7 @@ public class CharakterWahl : MonoBehaviour
 			// Third row, left column. The spacing from row two is 81.2 - (-244.26) = 325.46.
 			Right1.transform.localPosition = new Vector3(-220f, -244.26f, 0f);
 
-            GameObject Target = GameObject.Find("Charakter");
-            Controller script = Target.GetComponent<Controller>();
+            Controller script = GameObject.Find("Charakter").GetComponent<Controller>();
 
             script.CharakterAnim.ResetTrigger("Frog");
             script.CharakterAnim.ResetTrigger("Yellow");
@@ -720,8 +713,7 @@ public class CharakterWahl : MonoBehaviour
 			Right1.SetActive(true);
 			// Third row, middle column.
 			Right1.transform.localPosition = new Vector3(0, -244.26f, 0f);
-            GameObject Target = GameObject.Find("Charakter");
-            Controller script = Target.GetComponent<Controller>();
+            Controller script = GameObject.Find("Charakter").GetComponent<Controller>();
 
             script.CharakterAnim.ResetTrigger("Frog");
             script.CharakterAnim.ResetTrigger("Yellow");
@@ -809,8 +801,7 @@ public class CharakterWahl : MonoBehaviour
 			// Third row, right column.
 			Right1.transform.localPosition = new Vector3(220f, -244.26f, 0f);
 
-            GameObject Target = GameObject.Find("Charakter");
-            Controller script = Target.GetComponent<Controller>();
+            Controller script = GameObject.Find("Charakter").GetComponent<Controller>();
 
             script.CharakterAnim.ResetTrigger("Frog");
             script.CharakterAnim.ResetTrigger("Yellow");
@@ -900,8 +891,7 @@ public class CharakterWahl : MonoBehaviour
             // slightly more than between the upper rows.
             Right1.transform.localPosition = new Vector3(-220f, -571.9f, 0f);
 
-            GameObject Target = GameObject.Find("Charakter");
-            Controller script = Target.GetComponent<Controller>();
+            Controller script = GameObject.Find("Charakter").GetComponent<Controller>();
 
             script.CharakterAnim.ResetTrigger("Frog");
             script.CharakterAnim.ResetTrigger("Yellow");
@@ -989,8 +979,7 @@ public class CharakterWahl : MonoBehaviour
             // Fourth row, middle column.
             Right1.transform.localPosition = new Vector3(0, -571.9f, 0f);
 
-            GameObject Target = GameObject.Find("Charakter");
-            Controller script = Target.GetComponent<Controller>();
+            Controller script = GameObject.Find("Charakter").GetComponent<Controller>();
 
             script.CharakterAnim.ResetTrigger("Frog");
             script.CharakterAnim.ResetTrigger("Yellow");
@@ -1082,8 +1071,7 @@ public class CharakterWahl : MonoBehaviour
             // Fourth row, right column.
             Right1.transform.localPosition = new Vector3(220f, -571.9f, 0f);
 
-            GameObject Target = GameObject.Find("Charakter");
-            Controller script = Target.GetComponent<Controller>();
+            Controller script = GameObject.Find("Charakter").GetComponent<Controller>();
 
             // The reset list has the same set of names as in the other methods, with Char10 and
             // Char11 in a different order. The order of resets does not matter, only that every

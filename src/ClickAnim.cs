@@ -16,8 +16,7 @@ public class ClickAnim : MonoBehaviour {
 	void Update () {
 
 		// Looked up by name every frame, so a missing Charakter object fails here.
-		GameObject Charakter = GameObject.Find ("Charakter");
-		Controller controller = Charakter.GetComponent<Controller> ();
+		Controller controller = GameObject.Find ("Charakter").GetComponent<Controller> ();
 
 		if (Input.GetMouseButtonDown (0) && controller.Tod == false) {
 
